@@ -26,7 +26,7 @@ namespace AreaCirculo
                     Console.WriteLine("Error: El Radio no puede ser un número negativo. Inténtelo de nuevo.");
                 }
             }
-            catch(FormatException e)
+            catch(FormatException)
             {
                 Console.WriteLine("Error, solo valores.\n");
             }
